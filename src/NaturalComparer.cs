@@ -58,10 +58,10 @@ public class NaturalComparer : Comparer<string>, IDisposable {
         } // for
 
         if (targetArray.Length > sourceArray.Length) {
-            return 1;
+            return -1;
         } // if
         if (sourceArray.Length > targetArray.Length) {
-            return -1;
+            return 1;
         } // if
 
         return 0;

@@ -8,14 +8,14 @@ namespace BraveNor.LIMS.Presentation.Resources.Tests
         [Fact]
         public void SortsNamesInNaturalOrder()
         {
-            var names = new List<string> { "Sample 10", "Sample2", "Sample1" };
+            var names = new List<string> { "Sample 10", "Sample2", "Sample1", "Sample" };
 
             using (var comparer = new NaturalComparer())
             {
                 names.Sort(comparer);
             }
 
-            Assert.Equal(new[] { "Sample1", "Sample2", "Sample 10" }, names);
+            Assert.Equal(new[] { "Sample", "Sample1", "Sample2", "Sample 10" }, names);
         }
 
         [Fact]
