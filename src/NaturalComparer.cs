@@ -35,6 +35,12 @@ public class NaturalComparer : Comparer<string>, IDisposable {
         if (source == target) {
             return 0;
         } // if
+        if (source == null) {
+            return -1;
+        } // if
+        if (target == null) {
+            return 1;
+        } // if
 
         string[] sourceArray;
         if (table.TryGetValue(source, out sourceArray) == false) {
