@@ -374,10 +374,7 @@ namespace BraveNor.LIMS.Presentation.Resources.StringResources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to User Detail</value>
-        ///    </data>
-        ///    <data name=&quot;Shell_CommonUI_WCFLogging&quot; xml:space=&quot;preserve&quot;>
-        ///        <value>WCF Logging.
+        ///   Looks up a localized string similar to User Detail.
         /// </summary>
         public static string Shell_CommonUI_UserDetail {
             get {

@@ -18,6 +18,7 @@ namespace BraveNor.LIMS.Presentation.Resources.Tests
             }
 
             Assert.Equal("Oil & Petroleum", Resources.StringResources.Resources.JobManager_JobManagerMenuView_ManageSample_OilAndPetroleum);
+            Assert.Equal("User Detail", Resources.StringResources.Resources.Shell_CommonUI_UserDetail);
         }
     }
 }
